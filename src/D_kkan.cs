@@ -27,6 +27,10 @@ namespace WindowsApplication1
         private PictureBox _PictureBox3;
         [AccessedThroughProperty("PictureBox4")]
         private PictureBox _PictureBox4;
+        [AccessedThroughProperty("Label2")]
+        private Label _Label2;
+        [AccessedThroughProperty("Label6")]
+        private Label _Label6;
         internal virtual Label Label1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         internal virtual Label Label10 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         internal virtual LinkLabel LinkLabel5
@@ -138,7 +142,24 @@ namespace WindowsApplication1
                 }
             }
         }
-        internal virtual Label Label2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        internal virtual Label Label2
+        {
+            get => _Label2;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = Label2_Click;
+                if (_Label2 != null)
+                {
+                    _Label2.Click -= obj;
+                }
+                _Label2 = value;
+                if (_Label2 != null)
+                {
+                    _Label2.Click += obj;
+                }
+            }
+        }
         internal virtual PictureBox PictureBox3
         {
             get => _PictureBox3;
@@ -159,7 +180,24 @@ namespace WindowsApplication1
         }
         internal virtual Label Label3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         internal virtual Label Label4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-        internal virtual Label Label6 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        internal virtual Label Label6
+        {
+            get => _Label6;
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                EventHandler obj = Label6_Click;
+                if (_Label6 != null)
+                {
+                    _Label6.Click -= obj;
+                }
+                _Label6 = value;
+                if (_Label6 != null)
+                {
+                    _Label6.Click += obj;
+                }
+            }
+        }
         internal virtual Label Label7 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         internal virtual PictureBox PictureBox4
         {
