@@ -230,6 +230,7 @@ namespace WindowsApplication1
             if (Label13.Text == "Puan=30")
             {
                 MyProject.Forms.Anasayfa.Label2.Text = "=1";
+                Label13.Text = "Puan=0";
                 Interaction.MsgBox("Geri Dönüşüm Kartınıza Eklenmiştir");
             }
             else if (Label13.Text == "Puan=0")
@@ -266,6 +267,7 @@ namespace WindowsApplication1
             if (Label13.Text == "Puan=40")
             {
                 MyProject.Forms.Anasayfa.Label2.Text = "=1";
+                Label13.Text = "Puan=0";
                 Interaction.MsgBox("Geri Dönüşüm Kartınıza Eklenmiştir");
             }
             else if (Label13.Text == "Puan=0")
@@ -279,6 +281,7 @@ namespace WindowsApplication1
             if (Label13.Text == "80")
             {
                 Interaction.MsgBox("Geri Dönüşüm Sanal Kartına Eklenmiştir");
+                Label13.Text = "0";
                 MyProject.Forms.Anasayfa.Label2.Text = "=1";
             }
             else
@@ -292,6 +295,7 @@ namespace WindowsApplication1
             if (Label13.Text == "80")
             {
                 Interaction.MsgBox("Geri Dönüşüm Sanal Kartına Eklenmiştir");
+                Label13.Text = "0";
                 MyProject.Forms.Anasayfa.Label2.Text = "=1";
             }
             else
@@ -305,6 +309,7 @@ namespace WindowsApplication1
             if (Label13.Text == "80")
             {
                 Interaction.MsgBox("Geri Dönüşüm Sanal Kartına Eklenmiştir");
+                Label13.Text = "0";
                 MyProject.Forms.Anasayfa.Label2.Text = "=1";
             }
             else
@@ -318,6 +323,7 @@ namespace WindowsApplication1
             if (Label13.Text == "80")
             {
                 Interaction.MsgBox("Geri Dönüşüm Sanal Kartına Eklenmiştir");
+                Label13.Text = "0";
                 MyProject.Forms.Anasayfa.Label5.Text = "=1";
             }
             else

@@ -627,9 +627,6 @@ namespace WindowsApplication1
         /// </summary>
         private void Button1_Click(object sender, EventArgs e)
         {
-            // The Dükkan label is set to 40 points before the gift code is checked, so the points
-            // show for any code, including an empty one.
-            My.MyProject.Forms.Dükkan.Label13.Text = "Puan=40";
             My.MySettingsProperty.Settings.isim = TextBox1.Text;
             My.MySettingsProperty.Settings.soyisim = TextBox2.Text;
             Interaction.MsgBox("Atık Yapman Çok Güzel.\r\nHep Böyle Atık Yap" + My.MySettingsProperty.Settings.isim, MsgBoxStyle.OkOnly, null);

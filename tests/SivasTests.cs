@@ -13,9 +13,9 @@ namespace WindowsApplication1.Tests
         }
 
         [Theory]
-        [InlineData("Geri Dönüşüm Gelecek İçin Anahtardır", new string[0])]
-        [InlineData("", new[] { "Hatımızda Böyle Bir Kod Yok", "Atık Kodunuz Olmamış Hemen Siteden İste" })]
-        public void DroppingOffSavesTheNameGreetsGivesPointsAndAsksForARating(string code, string[] codeMessages)
+        [InlineData("Geri Dönüşüm Gelecek İçin Anahtardır", new string[0], "Puan=40")]
+        [InlineData("", new[] { "Hatımızda Böyle Bir Kod Yok", "Atık Kodunuz Olmamış Hemen Siteden İste" }, "0")]
+        public void DroppingOffSavesTheNameGreetsGivesPointsForTheCodeAndAsksForARating(string code, string[] codeMessages, string points)
         {
             sivas.TextBox1.Text = "Ayşe";
             sivas.TextBox2.Text = "Yılmaz";
@@ -25,7 +25,7 @@ namespace WindowsApplication1.Tests
             Assert.Equal("Yılmaz", MySettingsProperty.Settings.soyisim);
             Assert.Equal("Atık Yapman Çok Güzel.\r\nHep Böyle Atık YapAyşe", messages[0]);
             Assert.Equal(codeMessages, messages.GetRange(1, messages.Count - 1));
-            Assert.Equal("Puan=40", MyProject.Forms.Dükkan.Label13.Text);
+            Assert.Equal(points, MyProject.Forms.Dükkan.Label13.Text);
             Shown<Puanlayın>();
         }
 
