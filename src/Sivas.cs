@@ -185,7 +185,7 @@ namespace WindowsApplication1
             this.ism.TabIndex = 9;
             this.ism.Text = "Bırakıyorum";
             this.ism.UseVisualStyleBackColor = true;
-            this.ism.Click += new EventHandler(this.Button1_Click);
+            this.ism.Click += new EventHandler(this.ism_Click);
             // 
             // Label4
             // 
@@ -343,7 +343,7 @@ namespace WindowsApplication1
             this.LinkLabel1.TabIndex = 26;
             this.LinkLabel1.TabStop = true;
             this.LinkLabel1.Text = "Dükkan";
-            this.LinkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked_1);
+            this.LinkLabel1.LinkClicked += new LinkLabelLinkClickedEventHandler(this.LinkLabel1_LinkClicked);
             // 
             // TextBox3
             // 
@@ -426,7 +426,7 @@ namespace WindowsApplication1
             this.Button1.TabIndex = 35;
             this.Button1.Text = "Güncele";
             this.Button1.UseVisualStyleBackColor = true;
-            this.Button1.Click += new EventHandler(this.Button1_Click_1);
+            this.Button1.Click += new EventHandler(this.Button1_Click);
             // 
             // Button4
             // 
@@ -621,11 +621,10 @@ namespace WindowsApplication1
         }
 
         /// <summary>
-        /// Handler for the "ism" button, despite its name; Button1 is wired to Button1_Click_1. It
-        /// writes the name fields into settings before the message box reads isim back, so the
-        /// greeting always shows the current text.
+        /// Handler for the "ism" button. It writes the name fields into settings before the message
+        /// box reads isim back, so the greeting always shows the current text.
         /// </summary>
-        private void Button1_Click(object sender, EventArgs e)
+        private void ism_Click(object sender, EventArgs e)
         {
             My.MySettingsProperty.Settings.isim = TextBox1.Text;
             My.MySettingsProperty.Settings.soyisim = TextBox2.Text;
@@ -670,7 +669,7 @@ namespace WindowsApplication1
             My.MyProject.Forms.Kayıt.Show();
         }
 
-        private void LinkLabel1_LinkClicked_1(object sender, LinkLabelLinkClickedEventArgs e)
+        private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             My.MyProject.Forms.Dükkan.Show();
         }
@@ -696,7 +695,7 @@ namespace WindowsApplication1
         /// Handler for Button1 ("Güncele"), not for the "ism" button. Process.Start hands the URL
         /// to the shell, which opens the default browser.
         /// </summary>
-        private void Button1_Click_1(object sender, EventArgs e)
+        private void Button1_Click(object sender, EventArgs e)
         {
             Process.Start("https://github.com/example-user/example-repo.git");
         }
