@@ -22,7 +22,7 @@ namespace WindowsApplication1
         [DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            int __ENCA = 0;
+            int newIndex = 0;
             // The static list is shared by every instance, so adding and compacting run under one
             // lock.
             lock (__ENCList)
@@ -32,30 +32,28 @@ namespace WindowsApplication1
                 // list.
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    __ENCA = 0;
-                    int __ENCB = 0;
+                    int index = 0;
 
                     int loopTo = __ENCList.Count - 1;
-                    __ENCB = 0;
 
                     checked
                     {
-                        // Live references slide down in order to index __ENCA; for example, with
+                        // Live references slide down, in order, to newIndex; for example, with
                         // five entries where two are dead, the three live ones end up at 0..2 and
-                        // __ENCA ends at 3.
-                        for (; __ENCB <= loopTo; __ENCB++)
+                        // newIndex ends at 3.
+                        for (; index <= loopTo; index++)
                         {
-                            WeakReference __ENCC = __ENCList[__ENCB];
-                            if (__ENCC.IsAlive)
+                            WeakReference item = __ENCList[index];
+                            if (item.IsAlive)
                             {
-                                if (__ENCB != __ENCA)
-                                    __ENCList[__ENCA] = __ENCList[__ENCB];
-                                __ENCA = (__ENCA + 1);
+                                if (index != newIndex)
+                                    __ENCList[newIndex] = __ENCList[index];
+                                newIndex = (newIndex + 1);
                             }
                         }
-                        // Everything from __ENCA on is either dead or a duplicate left behind by
+                        // Everything from newIndex on is either dead or a duplicate left behind by
                         // the shift.
-                        __ENCList.RemoveRange(__ENCA, __ENCList.Count - __ENCA);
+                        __ENCList.RemoveRange(newIndex, __ENCList.Count - newIndex);
                         // Shrinking capacity to the count means the next Add to a full list
                         // triggers compaction again instead of waiting for a doubled capacity to
                         // fill.
