@@ -97,7 +97,7 @@ namespace WindowsApplication1
             //Label1
             //
             Label1.AutoSize = true;
-            Label1.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            Label1.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label1.ForeColor = Color.FromArgb(192, 0, 0);
             Label1.Location = new Point(362, 21);
             Label1.Name = "Label1";

@@ -42,7 +42,7 @@ namespace WindowsApplication1
                 // created and collected.
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
-                    int i = default, j = default;
+                    int i, j;
                     // i is the write slot and j the read slot. Live references slide forward in
                     // their original order, so after the loop slots 0..i-1 hold exactly the live
                     // entries.
@@ -52,7 +52,7 @@ namespace WindowsApplication1
                         if (wr.IsAlive)
                         {
                             // When nothing before j has died, i equals j, and the copy is skipped.
-                            if ((j == i) == false)	// avoid self-assigment
+                            if (j != i)
                                 __ENCList[i] = wr;
                             i++;
                         }
@@ -145,7 +145,7 @@ namespace WindowsApplication1
             // 
             Label8.AutoEllipsis = true;
             Label8.AutoSize = true;
-            Label8.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label8.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label8.Location = new Point(104, 136);
             Label8.Name = "Label8";
             Label8.Size = new Size(557, 22);
@@ -155,7 +155,7 @@ namespace WindowsApplication1
             // LinkLabel4
             // 
             LinkLabel4.AutoSize = true;
-            LinkLabel4.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            LinkLabel4.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             LinkLabel4.Location = new Point(929, 344);
             LinkLabel4.Name = "LinkLabel4";
             LinkLabel4.Size = new Size(114, 19);
@@ -166,7 +166,7 @@ namespace WindowsApplication1
             // LinkLabel3
             // 
             LinkLabel3.AutoSize = true;
-            LinkLabel3.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            LinkLabel3.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             LinkLabel3.Location = new Point(960, 276);
             LinkLabel3.Name = "LinkLabel3";
             LinkLabel3.Size = new Size(90, 19);
@@ -177,7 +177,7 @@ namespace WindowsApplication1
             // LinkLabel2
             // 
             LinkLabel2.AutoSize = true;
-            LinkLabel2.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            LinkLabel2.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             LinkLabel2.Location = new Point(896, 307);
             LinkLabel2.Name = "LinkLabel2";
             LinkLabel2.Size = new Size(154, 19);
@@ -195,7 +195,7 @@ namespace WindowsApplication1
             // LinkLabel1
             // 
             LinkLabel1.AutoSize = true;
-            LinkLabel1.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            LinkLabel1.Font = new Font("Ravie", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             LinkLabel1.Location = new Point(977, 245);
             LinkLabel1.Name = "LinkLabel1";
             LinkLabel1.Size = new Size(73, 19);
@@ -207,7 +207,7 @@ namespace WindowsApplication1
             // 
             Label7.AutoEllipsis = true;
             Label7.AutoSize = true;
-            Label7.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label7.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label7.ForeColor = Color.Red;
             Label7.Location = new Point(601, 44);
             Label7.Name = "Label7";
@@ -299,7 +299,7 @@ namespace WindowsApplication1
             // 
             Label6.AutoEllipsis = true;
             Label6.AutoSize = true;
-            Label6.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label6.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label6.Location = new Point(5, 95);
             Label6.Name = "Label6";
             Label6.Size = new Size(316, 30);
@@ -320,7 +320,7 @@ namespace WindowsApplication1
             // 
             Label5.AutoEllipsis = true;
             Label5.AutoSize = true;
-            Label5.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label5.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label5.Location = new Point(5, 333);
             Label5.Name = "Label5";
             Label5.Size = new Size(611, 30);
@@ -338,8 +338,8 @@ namespace WindowsApplication1
             // 
             Label4.AutoEllipsis = true;
             Label4.AutoSize = true;
-            Label4.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
-            Label4.ForeColor = Color.FromArgb(Conversions.ToInteger(Conversions.ToByte("192")), Conversions.ToInteger(Conversions.ToByte("0")), Conversions.ToInteger(Conversions.ToByte("0")));
+            Label4.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Label4.ForeColor = Color.FromArgb(192, 0, 0);
             Label4.Location = new Point(250, 3);
             Label4.Name = "Label4";
             Label4.Size = new Size(539, 30);
@@ -365,7 +365,7 @@ namespace WindowsApplication1
             // Label3
             // 
             Label3.AutoSize = true;
-            Label3.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label3.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label3.Location = new Point(211, 36);
             Label3.Name = "Label3";
             Label3.Size = new Size(128, 30);
@@ -382,7 +382,7 @@ namespace WindowsApplication1
             // Label2
             // 
             Label2.AutoSize = true;
-            Label2.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label2.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label2.Location = new Point(5, 36);
             Label2.Name = "Label2";
             Label2.Size = new Size(79, 30);
@@ -400,7 +400,7 @@ namespace WindowsApplication1
             // Label9
             // 
             Label9.AutoSize = true;
-            Label9.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label9.Font = new Font("Ravie", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label9.Location = new Point(327, 95);
             Label9.Name = "Label9";
             Label9.Size = new Size(191, 30);
@@ -454,7 +454,7 @@ namespace WindowsApplication1
             // 
             Label10.AutoEllipsis = true;
             Label10.AutoSize = true;
-            Label10.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte("0"));
+            Label10.Font = new Font("Ravie", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
             Label10.Location = new Point(298, 168);
             Label10.Name = "Label10";
             Label10.Size = new Size(203, 22);
@@ -1423,7 +1423,7 @@ namespace WindowsApplication1
         {
             // The comparison is exact and case-sensitive, and surrounding spaces are not trimmed.
             // Only the full phrase, with its Turkish dotted capitals, matches.
-            if (Operators.CompareString(TextBox4.Text, "Geri Dönüşüm Gelecek İçin Anahtardır", false) == 0)
+            if (TextBox4.Text == "Geri Dönüşüm Gelecek İçin Anahtardır")
             {
                 // This writes to the shop form's shared default instance, the same one LinkLabel1
                 // shows, so the points text is waiting there when the shop opens. The label is set
@@ -1435,7 +1435,7 @@ namespace WindowsApplication1
                 // With OkOnly, MsgBox can only return OK, which is non-zero, so this branch is
                 // reached after every wrong code. An empty box therefore shows two messages in a
                 // row: first the no-such-code message, then the prompt to request a code.
-                if (Operators.CompareString(TextBox4.Text, "", false) == 0)
+                if (TextBox4.Text == "")
                 {
                     Interaction.MsgBox("Atık Kodunuz Olmamış Hemen Siteden İste", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
                 }
