@@ -19,11 +19,8 @@ namespace WindowsApplication1
         [global::System.Diagnostics.DebuggerNonUserCode()]
         private static void __ENCAddToList(object value)
         {
-            global::System.Collections.Generic.List<global::System.WeakReference> list = __ENCList;
-            bool lockTaken = false;
-            try
+            lock (__ENCList)
             {
-                global::System.Threading.Monitor.Enter(list, ref lockTaken);
                 if (__ENCList.Count == __ENCList.Capacity)
                 {
                     int newIndex = 0;
@@ -44,11 +41,6 @@ namespace WindowsApplication1
                     __ENCList.Capacity = __ENCList.Count;
                 }
                 __ENCList.Add(new global::System.WeakReference(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(value)));
-            }
-            finally
-            {
-                if (lockTaken)
-                    global::System.Threading.Monitor.Exit(list);
             }
         }
 
