@@ -3,9 +3,7 @@ using Microsoft.VisualBasic.CompilerServices;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
-using WindowsApplication1;
 using WindowsApplication1.My;
-using WindowsApplication1.My.Resources;
 
 namespace WindowsApplication1
 {
